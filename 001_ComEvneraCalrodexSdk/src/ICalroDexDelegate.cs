@@ -174,6 +174,14 @@ namespace Com.Evnera.Calrodex.Sdk {
 #pragma warning restore 0169
 
 		IntPtr id_didFailToShowAd_Lcom_evnera_calrodex_sdk_CalroDexError_;
+		public unsafe void DidFailToShowAd (global::Com.Evnera.Calrodex.Sdk.CalroDexError p0)
+		{
+			if (id_didFailToShowAd_Lcom_evnera_calrodex_sdk_CalroDexError_ == IntPtr.Zero)
+				id_didFailToShowAd_Lcom_evnera_calrodex_sdk_CalroDexError_ = JNIEnv.GetMethodID (class_ref, "didFailToShowAd", "(Lcom/evnera/calrodex/sdk/CalroDexError;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod  (Handle, id_didFailToShowAd_Lcom_evnera_calrodex_sdk_CalroDexError_, __args);
+		}
 
 		static Delegate cb_didHideAd;
 #pragma warning disable 0169

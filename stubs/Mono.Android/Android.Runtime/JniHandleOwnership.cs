@@ -1,0 +1,9 @@
+// Stand-in for the Xamarin.Android runtime: who releases a JNI reference handed to a wrapper.
+namespace Android.Runtime {
+
+	public enum JniHandleOwnership {
+		DoNotTransfer = 0,
+		TransferLocalRef = 1,
+		TransferGlobalRef = 2,
+	}
+}

@@ -1,0 +1,29 @@
+// Stand-in for the CalroDex SDK's CalroDexError (an ad service, not rebuilt here): the constants that
+// the binding reads, in the binding's order, each naming itself through getName.
+package com.evnera.calrodex.sdk;
+
+public enum CalroDexError {
+	ACTIVITY_PARAMETER_IS_NULL,
+	AD_IS_ALREADY_ON_SCREEN,
+	CONFIG_EXPIRED,
+	CONFIG_NOT_READY,
+	FORBIDDEN_RECEIVED_FROM_NETWORK,
+	INVALID_AD,
+	INVALID_PUBLISHER_KEY,
+	MISSING_CALRODEX_ACTIVITY_IN_MANIFEST,
+	MISSING_INTERNET_PERMISSION_IN_MANIFEST,
+	MISSING_PUBLISHER_KEY,
+	NO_MORE_AVAILABLE_ADS,
+	NO_MORE_AVAILABLE_CACHED_ADS,
+	NO_NETWORK_AVAILABLE,
+	PLACEMENT_BLOCKED,
+	PLATFORM_MISMATCH_PUBLISHER_KEY,
+	SHOW_AD_CALLS_TOO_CLOSE,
+	UNKNOWN_EXCEPTION_RAISED,
+	UNSUPPORTED_ANDROID_SDK;
+
+	public String getName ()
+	{
+		return name ();
+	}
+}

@@ -1,0 +1,32 @@
+// Stand-in for the CalroDex SDK's CalroDexRewardedVideoError (an ad service, not rebuilt here): the
+// constants that the binding reads, in the binding's order, each naming itself through getName.
+package com.evnera.calrodex.sdk;
+
+public enum CalroDexRewardedVideoError {
+	ACTIVITY_PARAMETER_IS_NULL,
+	AD_IS_ALREADY_ON_SCREEN,
+	CONFIG_EXPIRED,
+	CONFIG_NOT_READY,
+	FETCHING_AD,
+	FETCH_VIDEO_AD_NOT_CALLED,
+	FORBIDDEN_RECEIVED_FROM_NETWORK,
+	INVALID_PUBLISHER_KEY,
+	MISSING_CALRODEX_ACTIVITY_IN_MANIFEST,
+	MISSING_INTERNET_PERMISSION_IN_MANIFEST,
+	MISSING_PUBLISHER_KEY,
+	NETWORK_TOO_SLOW,
+	NO_MORE_AVAILABLE_ADS,
+	NO_NETWORK_AVAILABLE,
+	PLATFORM_MISMATCH_PUBLISHER_KEY,
+	SHOW_AD_CALLS_TOO_CLOSE,
+	UNKNOWN_EXCEPTION_RAISED,
+	UNSUPPORTED_ANDROID_SDK,
+	UNSUPPORTED_DEVICE,
+	UNSUPPORTED_OS_VERSION,
+	VIDEO_AD_EXPIRED;
+
+	public String getName ()
+	{
+		return name ();
+	}
+}
