@@ -31,7 +31,7 @@ namespace CalroDex.Tests {
 			}
 		}
 
-		static ICalroDexDelegateInvoker Java (global::Java.Lang.Object managed)
+		static ICalroDexDelegateInvoker SdkSide (global::Java.Lang.Object managed)
 		{
 			return new ICalroDexDelegateInvoker (managed.Handle, JniHandleOwnership.DoNotTransfer);
 		}
@@ -40,7 +40,7 @@ namespace CalroDex.Tests {
 		public void EveryEventReachesTheManagedDelegate ()
 		{
 			var listener = new Listener ();
-			var sdk = Java (listener);
+			var sdk = SdkSide (listener);
 			sdk.DidCacheAd ();
 			sdk.DidShowAd ();
 			sdk.DidClick ();
@@ -54,14 +54,14 @@ namespace CalroDex.Tests {
 		public void NullErrorArrivesAsNull ()
 		{
 			var listener = new Listener { Error = CalroDexError.InvalidAd };
-			Java (listener).DidFailToShowAd (null);
+			SdkSide (listener).DidFailToShowAd (null);
 			Assert.Null (listener.Error);
 		}
 
 		[Fact]
 		public void HandlerExceptionComesBackThroughJava ()
 		{
-			var e = Assert.Throws<Exception> (() => Java (new Listener { RefuseClicks = true }).DidClick ());
+			var e = Assert.Throws<Exception> (() => SdkSide (new Listener { RefuseClicks = true }).DidClick ());
 			Assert.Contains ("java.lang.RuntimeException", e.Message);
 			Assert.Contains ("System.InvalidOperationException: click refused", e.Message);
 		}
