@@ -21,8 +21,8 @@ namespace Java.Lang {
 		static readonly Dictionary<int, List<WeakReference<Object>>> instances = new Dictionary<int, List<WeakReference<Object>>> ();
 		// Objects with a Java peer, by the handle that their peer passes to n_invoke; kept until disposed.
 		static readonly Dictionary<long, Object> peers = new Dictionary<long, Object> ();
-		// Handler delegates by connector.
-		static readonly Dictionary<string, Delegate> handlers = new Dictionary<string, Delegate> ();
+		// Handler delegates by managed type and the Java method's name and signature.
+		static readonly Dictionary<(global::System.Type, string, string), Delegate> handlers = new Dictionary<(global::System.Type, string, string), Delegate> ();
 		static long last_peer;
 		static IntPtr peer_class;
 		static IntPtr id_create;
@@ -181,20 +181,21 @@ namespace Java.Lang {
 			}
 		}
 
-		// The connector is "handler method : assembly-qualified type"; its delegate is made once.
+		// The connector is "handler method : assembly-qualified type"; it is resolved and its delegate
+		// made on the first call of each method, then kept.
 		static Delegate GetHandler (global::System.Type type, string name, string signature)
 		{
-			RegisterAttribute register = type.GetInterfaces ()
-					.SelectMany (i => i.GetMethods ())
-					.Select (method => method.GetCustomAttribute<RegisterAttribute> ())
-					.First (r => r != null && r.Name == name && r.Signature == signature);
 			lock (handlers) {
-				if (!handlers.TryGetValue (register.Connector, out Delegate handler)) {
+				if (!handlers.TryGetValue ((type, name, signature), out Delegate handler)) {
+					RegisterAttribute register = type.GetInterfaces ()
+							.SelectMany (i => i.GetMethods ())
+							.Select (method => method.GetCustomAttribute<RegisterAttribute> ())
+							.First (r => r != null && r.Name == name && r.Signature == signature);
 					string[] connector = register.Connector.Split (':', 2);
 					handler = (Delegate) global::System.Type.GetType (connector [1], true)
 							.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
 							.Invoke (null, null);
-					handlers.Add (register.Connector, handler);
+					handlers.Add ((type, name, signature), handler);
 				}
 				return handler;
 			}
