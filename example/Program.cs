@@ -38,7 +38,7 @@ static class Program {
 		string text = args.Length > 0 ? args [0] : "not a number";
 		try {
 			Console.WriteLine ("parsed: " + int.Parse (text));
-		} catch (FormatException e) {
+		} catch (Exception e) when (e is FormatException || e is OverflowException) {
 			var wrapped = new YoutubeParseException ("Could not parse '" + text + "'.", e);
 			Console.WriteLine ("YoutubeParseException: " + wrapped.Message);
 			Console.WriteLine ("cause: " + wrapped.InnerException.GetType ().FullName + ": " + wrapped.InnerException.Message);

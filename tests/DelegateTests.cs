@@ -20,7 +20,7 @@ namespace CalroDex.Tests {
 			public void DidClick ()
 			{
 				if (RefuseClicks)
-					throw new InvalidOperationException ("click refused");
+					throw new InvalidOperationException ("click refused 🎵");
 				Events.Add ("didClick");
 			}
 
@@ -63,7 +63,7 @@ namespace CalroDex.Tests {
 		{
 			var e = Assert.Throws<Exception> (() => SdkSide (new Listener { RefuseClicks = true }).DidClick ());
 			Assert.Contains ("java.lang.RuntimeException", e.Message);
-			Assert.Contains ("System.InvalidOperationException: click refused", e.Message);
+			Assert.Contains ("System.InvalidOperationException: click refused 🎵", e.Message);
 		}
 
 		[Fact]

@@ -12,13 +12,14 @@ namespace Android.Runtime {
 
 		// Slots of the JNINativeInterface in jni.h, for the functions used here.
 		const int FindClassSlot = 6;
-		const int ThrowNewSlot = 14;
+		const int ThrowSlot = 13;
 		const int ExceptionOccurredSlot = 15;
 		const int ExceptionClearSlot = 17;
 		const int NewGlobalRefSlot = 21;
 		const int DeleteGlobalRefSlot = 22;
 		const int DeleteLocalRefSlot = 23;
 		const int IsSameObjectSlot = 24;
+		const int NewObjectASlot = 30;
 		const int GetObjectClassSlot = 31;
 		const int IsInstanceOfSlot = 32;
 		const int GetMethodIDSlot = 33;
@@ -46,7 +47,7 @@ namespace Android.Runtime {
 		static IntPtr throwable_class, id_toString;
 		static IntPtr class_class, id_getName;
 		static IntPtr system_class, id_identityHashCode;
-		static IntPtr runtime_exception_class;
+		static IntPtr runtime_exception_class, id_runtime_exception_ctor;
 
 		static IntPtr Function (IntPtr env, int slot)
 		{
@@ -296,12 +297,19 @@ namespace Android.Runtime {
 		}
 
 		// Leaves a java.lang.RuntimeException pending, for the Java code that called into managed code.
+		// The message goes over as UTF-16, so every character of it arrives in Java as it is.
 		internal static void ThrowRuntimeException (string message)
 		{
 			IntPtr klass = FindClass ("java/lang/RuntimeException", ref runtime_exception_class);
+			if (id_runtime_exception_ctor == IntPtr.Zero)
+				id_runtime_exception_ctor = GetMethodID (klass, "<init>", "(Ljava/lang/String;)V");
+			IntPtr text = NewString (message);
+			JValue arg = new JValue (text);
 			IntPtr env = JniRuntime.Env;
-			fixed (byte* m = Utf8 (message))
-				((delegate* unmanaged<IntPtr, IntPtr, byte*, int>) Function (env, ThrowNewSlot)) (env, klass, m);
+			IntPtr exception = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Function (env, NewObjectASlot)) (env, klass, id_runtime_exception_ctor, &arg);
+			DeleteLocalRef (text);
+			((delegate* unmanaged<IntPtr, IntPtr, int>) Function (env, ThrowSlot)) (env, exception);
+			DeleteLocalRef (exception);
 		}
 	}
 }
