@@ -305,9 +305,9 @@ namespace Android.Runtime {
 				id_runtime_exception_ctor = GetMethodID (klass, "<init>", "(Ljava/lang/String;)V");
 			IntPtr text = NewString (message);
 			JValue arg = new JValue (text);
-			IntPtr env = JniRuntime.Env;
-			IntPtr exception = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Function (env, NewObjectASlot)) (env, klass, id_runtime_exception_ctor, &arg);
+			IntPtr exception = CallObject (NewObjectASlot, klass, id_runtime_exception_ctor, &arg);
 			DeleteLocalRef (text);
+			IntPtr env = JniRuntime.Env;
 			((delegate* unmanaged<IntPtr, IntPtr, int>) Function (env, ThrowSlot)) (env, exception);
 			DeleteLocalRef (exception);
 		}
