@@ -16,7 +16,7 @@ namespace Com.Evnera.Calrodex.Sdk {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evnera.calrodex.sdk']/interface[@name='CalroDexDelegate']/method[@name='didFailToShowAd' and count(parameter)=1 and parameter[1][@type='com.evnera.calrodex.sdk.CalroDexError']]"
 		[Register ("didFailToShowAd", "(Lcom/evnera/calrodex/sdk/CalroDexError;)V", "GetDidFailToShowAd_Lcom_evnera_calrodex_sdk_CalroDexError_Handler:Com.Evnera.Calrodex.Sdk.ICalroDexDelegateInvoker, CalroDex.Xamarin.Android")]
-		void DidFailToShowAd (global::Com.Evnera.Calrodex.Sdk.CalroDexError p0);
+		void DidFailToShowAd (global::Com.Evnera.Calrodex.Sdk.CalroDexError error);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evnera.calrodex.sdk']/interface[@name='CalroDexDelegate']/method[@name='didHideAd' and count(parameter)=0]"
 		[Register ("didHideAd", "()V", "GetDidHideAdHandler:Com.Evnera.Calrodex.Sdk.ICalroDexDelegateInvoker, CalroDex.Xamarin.Android")]
@@ -162,24 +162,24 @@ namespace Com.Evnera.Calrodex.Sdk {
 			return cb_didFailToShowAd_Lcom_evnera_calrodex_sdk_CalroDexError_;
 		}
 
-		static void n_DidFailToShowAd_Lcom_evnera_calrodex_sdk_CalroDexError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_DidFailToShowAd_Lcom_evnera_calrodex_sdk_CalroDexError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_error)
 		{
 			global::Com.Evnera.Calrodex.Sdk.ICalroDexDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Evnera.Calrodex.Sdk.ICalroDexDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The error argument is also borrowed from the caller and left unreleased. A Java null
 			// arrives as a zero handle and becomes a managed null, so implementations of
 			// DidFailToShowAd should accept null.
-			global::Com.Evnera.Calrodex.Sdk.CalroDexError p0 = global::Java.Lang.Object.GetObject<global::Com.Evnera.Calrodex.Sdk.CalroDexError> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.DidFailToShowAd (p0);
+			global::Com.Evnera.Calrodex.Sdk.CalroDexError error = global::Java.Lang.Object.GetObject<global::Com.Evnera.Calrodex.Sdk.CalroDexError> (native_error, JniHandleOwnership.DoNotTransfer);
+			__this.DidFailToShowAd (error);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_didFailToShowAd_Lcom_evnera_calrodex_sdk_CalroDexError_;
-		public unsafe void DidFailToShowAd (global::Com.Evnera.Calrodex.Sdk.CalroDexError p0)
+		public unsafe void DidFailToShowAd (global::Com.Evnera.Calrodex.Sdk.CalroDexError error)
 		{
 			if (id_didFailToShowAd_Lcom_evnera_calrodex_sdk_CalroDexError_ == IntPtr.Zero)
 				id_didFailToShowAd_Lcom_evnera_calrodex_sdk_CalroDexError_ = JNIEnv.GetMethodID (class_ref, "didFailToShowAd", "(Lcom/evnera/calrodex/sdk/CalroDexError;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (error);
 			JNIEnv.CallVoidMethod  (Handle, id_didFailToShowAd_Lcom_evnera_calrodex_sdk_CalroDexError_, __args);
 		}
 

@@ -8,7 +8,7 @@ using playanddownloadmp3;
 class PrintingDelegate : global::Java.Lang.Object, ICalroDexDelegate {
 	public void DidCacheAd () => Console.WriteLine ("event: didCacheAd");
 	public void DidClick () => Console.WriteLine ("event: didClick");
-	public void DidFailToShowAd (CalroDexError p0) => Console.WriteLine ("event: didFailToShowAd " + p0?.Name);
+	public void DidFailToShowAd (CalroDexError error) => Console.WriteLine ("event: didFailToShowAd " + error?.Name);
 	public void DidHideAd () => Console.WriteLine ("event: didHideAd");
 	public void DidShowAd () => Console.WriteLine ("event: didShowAd");
 }

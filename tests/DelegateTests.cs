@@ -24,10 +24,10 @@ namespace CalroDex.Tests {
 				Events.Add ("didClick");
 			}
 
-			public void DidFailToShowAd (CalroDexError p0)
+			public void DidFailToShowAd (CalroDexError error)
 			{
 				Events.Add ("didFailToShowAd");
-				Error = p0;
+				Error = error;
 			}
 		}
 
