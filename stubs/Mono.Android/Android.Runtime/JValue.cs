@@ -8,7 +8,7 @@ namespace Android.Runtime {
 
 		public JValue (IntPtr l)
 		{
-			j = (long) l;
+			j = l;
 		}
 
 		public JValue (IJavaObject value)

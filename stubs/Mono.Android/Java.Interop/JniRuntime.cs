@@ -57,13 +57,13 @@ namespace Java.Interop {
 		static IntPtr Attach (IntPtr vm)
 		{
 			IntPtr* functions = *(IntPtr**) vm;
-			IntPtr e;
-			int r = ((delegate* unmanaged<IntPtr, IntPtr*, int, int>) functions [GetEnvSlot]) (vm, &e, JNI_VERSION_1_8);
-			if (r == JNI_EDETACHED)
-				r = ((delegate* unmanaged<IntPtr, IntPtr*, IntPtr, int>) functions [AttachCurrentThreadAsDaemonSlot]) (vm, &e, IntPtr.Zero);
-			if (r != 0)
-				throw new InvalidOperationException ("The thread could not be attached to the JVM: JNI error " + r + ".");
-			return e;
+			IntPtr jnienv;
+			int status = ((delegate* unmanaged<IntPtr, IntPtr*, int, int>) functions [GetEnvSlot]) (vm, &jnienv, JNI_VERSION_1_8);
+			if (status == JNI_EDETACHED)
+				status = ((delegate* unmanaged<IntPtr, IntPtr*, IntPtr, int>) functions [AttachCurrentThreadAsDaemonSlot]) (vm, &jnienv, IntPtr.Zero);
+			if (status != 0)
+				throw new InvalidOperationException ("The thread could not be attached to the JVM: JNI error " + status + ".");
+			return jnienv;
 		}
 
 		static IntPtr CreateJavaVM ()
@@ -75,10 +75,10 @@ namespace Java.Interop {
 			try {
 				JavaVMOption option = new JavaVMOption { optionString = classPath };
 				JavaVMInitArgs args = new JavaVMInitArgs { version = JNI_VERSION_1_8, nOptions = 1, options = &option };
-				IntPtr vm, e;
-				int r = create (&vm, &e, &args);
-				if (r != 0)
-					throw new InvalidOperationException ("The JVM could not be created: JNI error " + r + ".");
+				IntPtr vm, jnienv;
+				int status = create (&vm, &jnienv, &args);
+				if (status != 0)
+					throw new InvalidOperationException ("The JVM could not be created: JNI error " + status + ".");
 				return vm;
 			} finally {
 				Marshal.FreeCoTaskMem (classPath);
