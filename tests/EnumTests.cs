@@ -19,7 +19,7 @@ namespace CalroDex.Tests {
 				CalroDexError.ShowAdCallsTooClose, CalroDexError.UnknownExceptionRaised, CalroDexError.UnsupportedAndroidSdk,
 			};
 			CalroDexError[] values = CalroDexError.Values ();
-			Assert.Equal (18, values.Length);
+			Assert.Equal (expected.Length, values.Length);
 			for (int i = 0; i < expected.Length; i++)
 				Assert.Same (expected [i], values [i]);
 		}
