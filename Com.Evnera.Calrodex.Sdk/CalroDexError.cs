@@ -287,7 +287,7 @@ namespace Com.Evnera.Calrodex.Sdk {
 		}
 
 		/// <summary>
-		/// This ID is declared but no shown member ever assigns or reads it.
+		/// This ID is declared but no member of this binding ever assigns or reads it.
 		/// </summary>
 		static IntPtr id_valueOf_Ljava_lang_String_;
 		static IntPtr id_values;

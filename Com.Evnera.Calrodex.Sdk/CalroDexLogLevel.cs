@@ -74,7 +74,7 @@ namespace Com.Evnera.Calrodex.Sdk {
 		}
 	
 		/// <summary>
-		/// Declared but never assigned or read by the code shown.
+		/// Declared but never assigned or read in this binding.
 		/// </summary>
 		static IntPtr id_valueOf_Ljava_lang_String_;
 		static IntPtr id_values;
